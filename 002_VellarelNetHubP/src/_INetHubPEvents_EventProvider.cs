@@ -1,0 +1,240 @@
+namespace Vellarel.NetHubP
+{
+    /// <summary>
+    /// Event provider class
+    /// </summary>
+    internal sealed class _INetHubPEvents_EventProvider : _INetHubPEvents_Event, System.IDisposable
+    {
+        
+        // Interface connection point container
+        private System.Runtime.InteropServices.UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        
+        // Event SinkHelpers
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        // IConnectionPoint Cached Values
+        private System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
+        
+        /// <summary>
+        /// Runs lazily on the first add, and again after the last listener is removed, so the
+        /// connection point is looked up only while some handler is subscribed.
+        /// </summary>
+        private void Init()
+        {
+            // Local variables 
+            System.Runtime.InteropServices.UCOMIConnectionPoint aUCOMIConnectionPoint;
+            
+            // Find connection point
+            System.Guid TempGUID = new System.Guid(new byte[] {
+                        180,
+                        106,
+                        66,
+                        33,
+                        222,
+                        160,
+                        210,
+                        17,
+                        141,
+                        32,
+                        0,
+                        160,
+                        201,
+                        167,
+                        241,
+                        166});
+            // The byte array is the interface ID of the event interface whose connection point
+            // this provider uses.
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out aUCOMIConnectionPoint);
+            this.m_ConnectionPoint = aUCOMIConnectionPoint;
+            // A fresh list is created here because the last removal sets the list to null.
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+            return;
+        }
+        
+        public void add_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler A_1)
+        {
+            // All adds and removes lock the provider, so the connection point and list change
+            // together.
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
+                int dwCookie;
+                // Every handler gets its own sink and cookie. If Advise throws, nothing is added
+                // to the list.
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
+                // The cookie is kept so this exact sink can be unadvised later.
+                aEventSinkHelper.m_dwCookie = dwCookie;
+                aEventSinkHelper.m_ConnectionLostDelegate = A_1;
+                this.m_aEventSinkHelpers.Add(aEventSinkHelper);
+            }
+            return;
+        }
+        
+        public void remove_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler A_1)
+        {
+            lock (this)
+            {
+                // This is the count before removal. It decides whether this was the last listener
+                // of any event.
+                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                int iCookie = 0;
+                if ((0 < iEventCounter))
+                {
+                    do
+                    {
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        // Sinks for other events have a null field here and are skipped. Only the
+                        // first sink with an equal delegate is removed, so a handler added twice
+                        // needs two removes. An unknown handler changes nothing.
+                        if (((aEventSinkHelper.m_ConnectionLostDelegate != null) 
+                                    && (aEventSinkHelper.m_ConnectionLostDelegate.Equals(A_1) == true)))
+                        {
+                            // Removing inside the loop is fine because every path after a match
+                            // breaks at once.
+                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                            // Other sinks still rely on the connection point, so it stays open.
+                            if ((1 < iEventCounter))
+                            {
+                                break;
+                            }
+                            // This was the only sink. The connection point is released, and both
+                            // fields are nulled so the next add calls Init again.
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        iCookie = (iCookie + 1);
+                    }
+                    while ((iCookie < iEventCounter));
+                }
+            }
+            return;
+        }
+        
+        public void add_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler A_1)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
+                int dwCookie;
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
+                aEventSinkHelper.m_dwCookie = dwCookie;
+                aEventSinkHelper.m_SemaphoreAcquiredDelegate = A_1;
+                this.m_aEventSinkHelpers.Add(aEventSinkHelper);
+            }
+            return;
+        }
+        
+        public void remove_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler A_1)
+        {
+            lock (this)
+            {
+                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                int iCookie = 0;
+                if ((0 < iEventCounter))
+                {
+                    do
+                    {
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        if (((aEventSinkHelper.m_SemaphoreAcquiredDelegate != null) 
+                                    && (aEventSinkHelper.m_SemaphoreAcquiredDelegate.Equals(A_1) == true)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                            if ((1 < iEventCounter))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        iCookie = (iCookie + 1);
+                    }
+                    while ((iCookie < iEventCounter));
+                }
+            }
+            return;
+        }
+        
+        public void add_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler A_1)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
+                int dwCookie;
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
+                aEventSinkHelper.m_dwCookie = dwCookie;
+                aEventSinkHelper.m_MessageReceivedDelegate = A_1;
+                this.m_aEventSinkHelpers.Add(aEventSinkHelper);
+            }
+            return;
+        }
+        
+        public void remove_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler A_1)
+        {
+            lock (this)
+            {
+                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                int iCookie = 0;
+                if ((0 < iEventCounter))
+                {
+                    do
+                    {
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        if (((aEventSinkHelper.m_MessageReceivedDelegate != null) 
+                                    && (aEventSinkHelper.m_MessageReceivedDelegate.Equals(A_1) == true)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                            if ((1 < iEventCounter))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        iCookie = (iCookie + 1);
+                    }
+                    while ((iCookie < iEventCounter));
+                }
+            }
+            return;
+        }
+        
+        /// <summary>
+        /// Only stores the source. The cast throws if the object is not a connection point
+        /// container. Nothing connects until a handler is added.
+        /// </summary>
+        public _INetHubPEvents_EventProvider(object A_1)
+        {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(A_1));
+            return;
+        }
+        
+        /// <summary>
+        /// Releases nothing itself. Listeners are only unadvised through the remove accessors.
+        /// </summary>
+        public void Dispose()
+        {
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

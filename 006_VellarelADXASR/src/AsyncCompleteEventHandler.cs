@@ -1,0 +1,13 @@
+using System.ComponentModel.Design;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Vellarel.ADXASR
+{
+    /// <summary>
+    /// Hidden from COM; only the .NET side subscribes with this signature.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _IADXASREvents_AsyncCompleteEventHandler();
+}

@@ -1,0 +1,13 @@
+using System.ComponentModel.Design;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Vellarel.ADXASR
+{
+    /// <summary>
+    /// Parameter must stay a single int to match DispId 2.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _IADXASREvents_NotifyEventHandler([In] int iNotifyType);
+}

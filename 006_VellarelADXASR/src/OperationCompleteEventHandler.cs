@@ -1,0 +1,13 @@
+using System.ComponentModel.Design;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Vellarel.ADXASR
+{
+    /// <summary>
+    /// Must keep the bool parameter to match the OperationComplete event.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _IADXASREvents_OperationCompleteEventHandler([In] bool bResult);
+}

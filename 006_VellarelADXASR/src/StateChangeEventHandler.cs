@@ -1,0 +1,13 @@
+using System.ComponentModel.Design;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Vellarel.ADXASR
+{
+    /// <summary>
+    /// Parameter order, old state then new, must match StateChange.
+    /// </summary>
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public delegate void _IADXASREvents_StateChangeEventHandler([In] int iOldState, [In] int iNewState);
+}
