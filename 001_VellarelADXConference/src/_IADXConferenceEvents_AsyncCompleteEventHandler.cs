@@ -6,6 +6,5 @@ namespace Vellarel.ADXConference
     /// Raised when the component signals that its asynchronous work has completed.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
     public delegate void _IADXConferenceEvents_AsyncCompleteEventHandler();
 }

@@ -7,6 +7,5 @@ namespace Vellarel.ADXConference
     /// component.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
     public delegate void _IADXConferenceEvents_NotifyEventHandler([System.Runtime.InteropServices.InAttribute()] int iNotifyType);
 }

@@ -6,6 +6,5 @@ namespace Vellarel.ADXConference
     /// The flag reports whether the completed operation succeeded.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
     public delegate void _IADXConferenceEvents_OperationCompleteEventHandler([System.Runtime.InteropServices.InAttribute()] bool bResult);
 }

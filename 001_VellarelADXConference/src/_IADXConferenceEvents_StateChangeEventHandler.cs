@@ -7,6 +7,5 @@ namespace Vellarel.ADXConference
     /// DEV_STATE.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
     public delegate void _IADXConferenceEvents_StateChangeEventHandler([System.Runtime.InteropServices.InAttribute()] int iOldState, [System.Runtime.InteropServices.InAttribute()] int iNewState);
 }

@@ -7,6 +7,5 @@ namespace Vellarel.ADXConference
     /// device technology.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(16))]
     public delegate void _IADXConferenceEvents_TechEventEventHandler([System.Runtime.InteropServices.InAttribute()] int Param1, [System.Runtime.InteropServices.InAttribute()] int Param2, [System.Runtime.InteropServices.InAttribute()] int Param3, [System.Runtime.InteropServices.InAttribute()] int Param4);
 }

@@ -5,6 +5,17 @@ namespace Vellarel.ADXConference {
     
     
     /// <summary>
+    /// The type a caller declares and creates: new ADXConference() creates ADXConferenceClass
+    /// through the CoClass attribute.
+    /// </summary>
+    [ComImport]
+    [Guid("F1B72CF1-489A-11D4-8C3E-00A0C9A868E7")]
+    [CoClass(typeof(ADXConferenceClass))]
+    public interface ADXConference : IADXConference, _IADXConferenceEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// The runtime creates the COM object for this Guid and routes every extern call to it. There
     /// are no managed bodies, so arguments are checked by the component and failures come back as
     /// COMException. Method order and DispIds must match the component's type library.
@@ -220,6 +231,12 @@ namespace Vellarel.ADXConference {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(177)]
         public virtual extern int ConfGetPartyResIndex([In] int iPartyIndex);
+
+        public virtual extern event _IADXConferenceEvents_AsyncCompleteEventHandler AsyncComplete;
+        public virtual extern event _IADXConferenceEvents_OperationCompleteEventHandler OperationComplete;
+        public virtual extern event _IADXConferenceEvents_StateChangeEventHandler StateChange;
+        public virtual extern event _IADXConferenceEvents_TechEventEventHandler TechEvent;
+        public virtual extern event _IADXConferenceEvents_NotifyEventHandler Notify;
     }
     
     /// <summary>

@@ -175,10 +175,8 @@ namespace Vellarel.NetHubP {
     }
     
     /// <summary>
-    /// Handler type for ConnectionLost. TypeLibType 16 is FHidden, and ComVisible(false) keeps this
-    /// delegate out of COM.
+    /// Handler type for ConnectionLost. ComVisible(false) keeps this delegate out of COM.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _INetHubPEvents_ConnectionLostEventHandler();
     
@@ -634,5 +632,9 @@ namespace Vellarel.NetHubP {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         public virtual extern void Reset();
+
+        public virtual extern event _INetHubPEvents_MessageReceivedEventHandler MessageReceived;
+        public virtual extern event _INetHubPEvents_SemaphoreAcquiredEventHandler SemaphoreAcquired;
+        public virtual extern event _INetHubPEvents_ConnectionLostEventHandler ConnectionLost;
     }
 }

@@ -219,6 +219,25 @@ namespace Vellarel.NetHubP
             return;
         }
         
+        // The add_ and remove_ methods above are the accessors of the interface's events.
+        event _INetHubPEvents_ConnectionLostEventHandler _INetHubPEvents_Event.ConnectionLost
+        {
+            add { this.add_ConnectionLost(value); }
+            remove { this.remove_ConnectionLost(value); }
+        }
+        
+        event _INetHubPEvents_SemaphoreAcquiredEventHandler _INetHubPEvents_Event.SemaphoreAcquired
+        {
+            add { this.add_SemaphoreAcquired(value); }
+            remove { this.remove_SemaphoreAcquired(value); }
+        }
+        
+        event _INetHubPEvents_MessageReceivedEventHandler _INetHubPEvents_Event.MessageReceived
+        {
+            add { this.add_MessageReceived(value); }
+            remove { this.remove_MessageReceived(value); }
+        }
+        
         /// <summary>
         /// Only stores the source. The cast throws if the object is not a connection point
         /// container. Nothing connects until a handler is added.

@@ -3,22 +3,18 @@ namespace Vellarel.ADXFax {
     
     
     /// <summary>
-    /// The value 16 is the hidden type flag. The handler is not COM-visible because only managed
-    /// subscribers use it, and its signature must mirror StateChange.
+    /// The handler is not COM-visible because only managed subscribers use it, and its signature
+    /// must mirror StateChange.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IADXFaxEvents_StateChangeEventHandler([System.Runtime.InteropServices.In()] int iOldState, [System.Runtime.InteropServices.In()] int iNewState);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IADXFaxEvents_TechEventEventHandler([System.Runtime.InteropServices.In()] int iParam1, [System.Runtime.InteropServices.In()] int iParam2, [System.Runtime.InteropServices.In()] int iParam3, [System.Runtime.InteropServices.In()] int iParam4);
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IADXFaxEvents_AsyncCompleteEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IADXFaxEvents_NotifyEventHandler([System.Runtime.InteropServices.In()] int iNotifyType);
     
@@ -26,7 +22,6 @@ namespace Vellarel.ADXFax {
     /// The bool parameter must stay in step with OperationComplete's bResult for the event wrapper
     /// to forward it.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(16)))]
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _IADXFaxEvents_OperationCompleteEventHandler([System.Runtime.InteropServices.In()] bool bResult);
     

@@ -319,6 +319,12 @@ namespace Vellarel.ADXFax {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string HwKeyGetCTADESerialNumber([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object iKeyNum);
+
+        public virtual extern event _IADXFaxEvents_StateChangeEventHandler StateChange;
+        public virtual extern event _IADXFaxEvents_TechEventEventHandler TechEvent;
+        public virtual extern event _IADXFaxEvents_AsyncCompleteEventHandler AsyncComplete;
+        public virtual extern event _IADXFaxEvents_NotifyEventHandler Notify;
+        public virtual extern event _IADXFaxEvents_OperationCompleteEventHandler OperationComplete;
     }
     
     /// <summary>

@@ -123,5 +123,9 @@ namespace Vellarel.ADXICR {
         [DispId(21)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int SetCTClockMode([In] int iBoardIndex, [In] int iMode, [In] int iSubMode, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg1, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg2, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Arg3);
+
+        public virtual extern event _IADXICREvents_OperationCompleteEventHandler OperationComplete;
+        public virtual extern event _IADXICREvents_StateChangeEventHandler StateChange;
+        public virtual extern event _IADXICREvents_RingStatusEventHandler RingStatus;
     }
 }

@@ -34,18 +34,15 @@ namespace Vellarel.ADXICR {
     /// Delegate signatures mirror the event methods so the sink helper can forward arguments
     /// unchanged.
     /// </summary>
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void _IADXICREvents_OperationCompleteEventHandler([In] int iBoardNumber, [In] bool bResult);
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void _IADXICREvents_RingStatusEventHandler([In] int iBoardNumber, [In] int iRingNumber, [In] bool bStatus);
 
     /// <summary>
     /// The old and new states are raw ints, so they may need casting to DEV_STATE.
     /// </summary>
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void _IADXICREvents_StateChangeEventHandler([In] int iBoardNumber, [In] int iOldState, [In] int iNewState);
 }

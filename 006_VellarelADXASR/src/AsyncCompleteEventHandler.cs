@@ -8,6 +8,5 @@ namespace Vellarel.ADXASR
     /// Hidden from COM; only the .NET side subscribes with this signature.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IADXASREvents_AsyncCompleteEventHandler();
 }

@@ -8,6 +8,5 @@ namespace Vellarel.ADXASR
     /// Parameter must stay a single int to match DispId 2.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IADXASREvents_NotifyEventHandler([In] int iNotifyType);
 }

@@ -8,6 +8,5 @@ namespace Vellarel.ADXASR
     /// Must keep the bool parameter to match the OperationComplete event.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IADXASREvents_OperationCompleteEventHandler([In] bool bResult);
 }

@@ -8,6 +8,5 @@ namespace Vellarel.ADXASR
     /// Parameter order, old state then new, must match StateChange.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _IADXASREvents_StateChangeEventHandler([In] int iOldState, [In] int iNewState);
 }

@@ -606,5 +606,11 @@ namespace Vellarel.ADXASR {
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string HwKeyGetCTADESerialNumber([In()][Optional()][MarshalAs(UnmanagedType.Struct)]
         object iKeyNum);
+
+        public virtual extern event _IADXASREvents_AsyncCompleteEventHandler AsyncComplete;
+        public virtual extern event _IADXASREvents_NotifyEventHandler Notify;
+        public virtual extern event _IADXASREvents_OperationCompleteEventHandler OperationComplete;
+        public virtual extern event _IADXASREvents_StateChangeEventHandler StateChange;
+        public virtual extern event _IADXASREvents_TechEventEventHandler TechEvent;
     }
 }

@@ -245,6 +245,12 @@ public class ADXTTSClass : IADXTTS, ADXTTS, _IADXTTSEvents_Event
     [return: MarshalAs(UnmanagedType.BStr)]
     [DispId(48)]
     public virtual extern string HwKeyGetCTADESerialNumber([Optional][In][MarshalAs(UnmanagedType.Struct)] object iKeyNum);
+
+    public virtual extern event _IADXTTSEvents_AsyncCompleteEventHandler AsyncComplete;
+    public virtual extern event _IADXTTSEvents_NotifyEventHandler Notify;
+    public virtual extern event _IADXTTSEvents_OperationCompleteEventHandler OperationComplete;
+    public virtual extern event _IADXTTSEvents_StateChangeEventHandler StateChange;
+    public virtual extern event _IADXTTSEvents_TechEventEventHandler TechEvent;
 }
 
 /// <summary>

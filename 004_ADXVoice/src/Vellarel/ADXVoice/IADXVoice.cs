@@ -65,40 +65,40 @@ namespace Vellarel.ADXVoice
 	/// Each handler delegate's signature must match its event method exactly, including marshalling
 	/// attributes; the delegates are hidden from COM and serve only managed subscribers.
 	/// </summary>
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_AsyncCompleteEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_CallerHangUpEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_DigitDetectedEventHandler([In, MarshalAs(UnmanagedType.BStr)] string Digit);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_IncomingCallEventHandler();
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_MediaNotifyEventHandler([In] int iNotifyType);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_MediaOperationCompleteEventHandler([In] bool bResult);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_MediaStateChangeEventHandler([In] int iOldState, [In] int iNewState);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_MediaTechEventEventHandler([In] int iParam1, [In] int iParam2, [In] int iParam3, [In] int iParam4);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_TrunkNotifyEventHandler([In] int iNotifyType);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_TrunkOperationCompleteEventHandler([In] bool bResult);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_TrunkStateChangeEventHandler([In] int iOldState, [In] int iNewState);
 	
-	[TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+	[ComVisible(false)]
 	public delegate void _IADXVoiceEvents_TrunkTechEventEventHandler([In] int iParam1, [In] int iParam2, [In] int iParam3, [In] int iParam4);
 	
 	/// <summary>

@@ -1033,5 +1033,18 @@ namespace Vellarel.ADXVoice {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void PlayListModeOn();
         #endregion
+
+        public virtual extern event _IADXVoiceEvents_IncomingCallEventHandler IncomingCall;
+        public virtual extern event _IADXVoiceEvents_AsyncCompleteEventHandler AsyncComplete;
+        public virtual extern event _IADXVoiceEvents_CallerHangUpEventHandler CallerHangUp;
+        public virtual extern event _IADXVoiceEvents_DigitDetectedEventHandler DigitDetected;
+        public virtual extern event _IADXVoiceEvents_MediaNotifyEventHandler MediaNotify;
+        public virtual extern event _IADXVoiceEvents_MediaOperationCompleteEventHandler MediaOperationComplete;
+        public virtual extern event _IADXVoiceEvents_MediaStateChangeEventHandler MediaStateChange;
+        public virtual extern event _IADXVoiceEvents_MediaTechEventEventHandler MediaTechEvent;
+        public virtual extern event _IADXVoiceEvents_TrunkNotifyEventHandler TrunkNotify;
+        public virtual extern event _IADXVoiceEvents_TrunkOperationCompleteEventHandler TrunkOperationComplete;
+        public virtual extern event _IADXVoiceEvents_TrunkStateChangeEventHandler TrunkStateChange;
+        public virtual extern event _IADXVoiceEvents_TrunkTechEventEventHandler TrunkTechEvent;
     }
 }

@@ -603,6 +603,22 @@ namespace Vellarel.ADXVoice
             m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
         }
         /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, leaving the
+        /// provider as the last remove leaves it. Without handlers there is nothing to release.
+        /// </summary>
+        void Finalize()
+        {
+            lock (this)
+            {
+                if (null == m_ConnectionPoint) return;
+                foreach (_IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+        /// <summary>
         /// Calls Finalize directly. SuppressFinalize then stops the garbage collector from
         /// finalizing this object later.
         /// </summary>

@@ -1,0 +1,113 @@
+namespace Vellarel.ADXFax
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Carries the component's _IADXFaxEvents calls to .NET handlers. Each added handler gets a sink
+    /// helper of its own, advised on the connection point with its own cookie. The connection point and
+    /// the helper list are set by the first add and cleared when the last handler of any event is
+    /// removed.
+    /// </summary>
+    [ComVisible(false)]
+    internal sealed class _IADXFaxEvents_EventProvider : _IADXFaxEvents_Event
+    {
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private UCOMIConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Nothing is looked up or advised here; that waits for the first handler.
+        /// </summary>
+        public _IADXFaxEvents_EventProvider(object A_1)
+        {
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+        }
+
+        /// <summary>
+        /// Finds the connection point by the interface id of _IADXFaxEvents.
+        /// </summary>
+        private void Init()
+        {
+            UCOMIConnectionPoint pCP = null;
+            System.Guid eventsIid = new System.Guid(new byte[] { 222, 217, 80, 255, 113, 65, 212, 17, 140, 49, 0, 160, 201, 168, 104, 231 });
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out pCP);
+            m_ConnectionPoint = pCP;
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        /// <summary>
+        /// Advises a sink helper that holds one handler, and keeps it with its cookie.
+        /// </summary>
+        private void Add(_IADXFaxEvents_SinkHelper sinkHelper)
+        {
+            lock (this)
+            {
+                if (null == m_ConnectionPoint) Init();
+                int dwCookie = 0;
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                m_aEventSinkHelpers.Add(sinkHelper);
+            }
+        }
+
+        /// <summary>
+        /// Unadvises the first sink helper whose handler for this event equals value. A handler
+        /// added twice needs two removes; one never added changes nothing.
+        /// </summary>
+        private void Remove(System.Delegate value, System.Func<_IADXFaxEvents_SinkHelper, System.Delegate> handlerOf)
+        {
+            lock (this)
+            {
+                int size = m_aEventSinkHelpers.Count;
+                for (int i = 0; i < size; i++)
+                {
+                    _IADXFaxEvents_SinkHelper sinkHelper = (_IADXFaxEvents_SinkHelper)m_aEventSinkHelpers[i];
+                    System.Delegate handler = handlerOf(sinkHelper);
+                    if (handler != null && handler.Equals(value))
+                    {
+                        m_aEventSinkHelpers.RemoveAt(i);
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        if (1 == size)
+                        {
+                            // The last event handler has been unadvised...release resources.
+                            Marshal.ReleaseComObject(m_ConnectionPoint);
+                            m_ConnectionPoint = null;
+                            m_aEventSinkHelpers = null;
+                        }
+                        break;
+                    }
+                }
+            }
+        }
+
+        public event _IADXFaxEvents_StateChangeEventHandler StateChange
+        {
+            add { Add(new _IADXFaxEvents_SinkHelper { m_StateChangeDelegate = value }); }
+            remove { Remove(value, sinkHelper => sinkHelper.m_StateChangeDelegate); }
+        }
+
+        public event _IADXFaxEvents_TechEventEventHandler TechEvent
+        {
+            add { Add(new _IADXFaxEvents_SinkHelper { m_TechEventDelegate = value }); }
+            remove { Remove(value, sinkHelper => sinkHelper.m_TechEventDelegate); }
+        }
+
+        public event _IADXFaxEvents_AsyncCompleteEventHandler AsyncComplete
+        {
+            add { Add(new _IADXFaxEvents_SinkHelper { m_AsyncCompleteDelegate = value }); }
+            remove { Remove(value, sinkHelper => sinkHelper.m_AsyncCompleteDelegate); }
+        }
+
+        public event _IADXFaxEvents_NotifyEventHandler Notify
+        {
+            add { Add(new _IADXFaxEvents_SinkHelper { m_NotifyDelegate = value }); }
+            remove { Remove(value, sinkHelper => sinkHelper.m_NotifyDelegate); }
+        }
+
+        public event _IADXFaxEvents_OperationCompleteEventHandler OperationComplete
+        {
+            add { Add(new _IADXFaxEvents_SinkHelper { m_OperationCompleteDelegate = value }); }
+            remove { Remove(value, sinkHelper => sinkHelper.m_OperationCompleteDelegate); }
+        }
+    }
+}
