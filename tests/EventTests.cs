@@ -58,6 +58,8 @@ public class EventTests
                 events++;
                 Recorder recorder = new Recorder();
                 Delegate handler = recorder.HandlerFor(e.EventHandlerType);
+                // No handler is left here, so there is nothing to remove.
+                e.RemoveEventHandler(component, handler);
                 e.AddEventHandler(component, handler);
                 e.AddEventHandler(component, handler);
                 RaiseExpecting(component, e, recorder, 2);

@@ -58,7 +58,7 @@ namespace Vellarel.ADXConference
         {
             lock (this)
             {
-                int size = m_aEventSinkHelpers.Count;
+                int size = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < size; i++)
                 {
                     _IADXConferenceEvents_SinkHelper sinkHelper = (_IADXConferenceEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -58,7 +58,7 @@ namespace Vellarel.ADXFax
         {
             lock (this)
             {
-                int size = m_aEventSinkHelpers.Count;
+                int size = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < size; i++)
                 {
                     _IADXFaxEvents_SinkHelper sinkHelper = (_IADXFaxEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -58,7 +58,7 @@ namespace Vellarel.ADXICR
         {
             lock (this)
             {
-                int size = m_aEventSinkHelpers.Count;
+                int size = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < size; i++)
                 {
                     _IADXICREvents_SinkHelper sinkHelper = (_IADXICREvents_SinkHelper)m_aEventSinkHelpers[i];

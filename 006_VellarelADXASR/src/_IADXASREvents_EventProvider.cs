@@ -58,7 +58,7 @@ namespace Vellarel.ADXASR
         {
             lock (this)
             {
-                int size = m_aEventSinkHelpers.Count;
+                int size = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < size; i++)
                 {
                     _IADXASREvents_SinkHelper sinkHelper = (_IADXASREvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -58,7 +58,7 @@ namespace Vellarel.ADXTTS
         {
             lock (this)
             {
-                int size = m_aEventSinkHelpers.Count;
+                int size = m_aEventSinkHelpers?.Count ?? 0;
                 for (int i = 0; i < size; i++)
                 {
                     _IADXTTSEvents_SinkHelper sinkHelper = (_IADXTTSEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -77,8 +77,9 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     // Count is read before RemoveAt, so size == 1 below means the list has just
-                    // become empty. With an empty list the loop does nothing.
-                    int size = m_aEventSinkHelpers.Count;
+                    // become empty. With no list, before the first add or after the last remove,
+                    // size is 0 and the loop does nothing.
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -140,7 +141,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -184,7 +185,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -227,7 +228,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -270,7 +271,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -313,7 +314,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -357,7 +358,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -400,7 +401,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -443,7 +444,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -486,7 +487,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -529,7 +530,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -572,7 +573,7 @@ namespace Vellarel.ADXVoice
             {
                 lock (this)
                 {
-                    int size = m_aEventSinkHelpers.Count;
+                    int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
                         _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
