@@ -79,8 +79,9 @@ namespace Vellarel.NetHubP
             lock (this)
             {
                 // This is the count before removal. It decides whether this was the last listener
-                // of any event.
-                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                // of any event. With no list, before the first add or after the last removal, it
+                // is 0 and nothing is done.
+                int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
                 int iCookie = 0;
                 if ((0 < iEventCounter))
                 {
@@ -139,7 +140,7 @@ namespace Vellarel.NetHubP
         {
             lock (this)
             {
-                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
                 int iCookie = 0;
                 if ((0 < iEventCounter))
                 {
@@ -190,7 +191,7 @@ namespace Vellarel.NetHubP
         {
             lock (this)
             {
-                int iEventCounter = this.m_aEventSinkHelpers.Count;
+                int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
                 int iCookie = 0;
                 if ((0 < iEventCounter))
                 {
@@ -249,10 +250,24 @@ namespace Vellarel.NetHubP
         }
         
         /// <summary>
-        /// Releases nothing itself. Listeners are only unadvised through the remove accessors.
+        /// Unadvises every listener still advised and releases the connection point, as the last
+        /// removal does. The next add calls Init again.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (_INetHubPEvents_SinkHelper aEventSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
