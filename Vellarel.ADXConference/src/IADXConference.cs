@@ -4,12 +4,12 @@ namespace Vellarel.ADXConference
 
     /// <summary>
     /// Late-bound COM interface, and its member DispIds must match the type library exactly.
-    /// TypeLibType 4160 marks it dual and dispatchable, so renaming a member is harmless but
+    /// TypeLibType marks it dual and dispatchable, so renaming a member is harmless but
     /// changing a DispId breaks calls.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("F1B72CF1-489A-11D4-8C3E-00A0C9A868E7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4160))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IADXConference
     {
         /// <summary>

@@ -3,13 +3,13 @@ namespace Vellarel.ADXConference
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// InterfaceType 2 means dispatch-only. The component raises events by DispId, so the DispIds,
+    /// InterfaceIsIDispatch means dispatch-only. The component raises events by DispId, so the DispIds,
     /// not the method order, must match the source interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("F1B72CF4-489A-11D4-8C3E-00A0C9A868E7")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)(2))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)(4096))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _IADXConferenceEvents
     {
 

@@ -27,35 +27,31 @@ namespace Vellarel.ADXConference
 		/// Each callback runs its handler only when one is set; with no handler the event is
 		/// dropped and the call returns normally.
 		/// </summary>
-		public void Notify(int A_1){
+		public void Notify(int iNotifyType){
 			if(m_NotifyDelegate != null)
 			{
-				m_NotifyDelegate(A_1);
-				return;
+				m_NotifyDelegate(iNotifyType);
 			}
 		}
  
-		public void TechEvent(int A_1, int A_2, int A_3, int A_4){
+		public void TechEvent(int Param1, int Param2, int Param3, int Param4){
 			if(m_TechEventDelegate != null)
 			{
-				m_TechEventDelegate(A_1, A_2, A_3, A_4);
-				return;
+				m_TechEventDelegate(Param1, Param2, Param3, Param4);
 			}
 		}
  
-		public void StateChange(int A_1, int A_2){
+		public void StateChange(int iOldState, int iNewState){
 			if(m_StateChangeDelegate != null)
 			{
-				m_StateChangeDelegate(A_1, A_2);
-				return;
+				m_StateChangeDelegate(iOldState, iNewState);
 			}
 		}
  
-		public void OperationComplete(bool A_1){
+		public void OperationComplete(bool bResult){
 			if(m_OperationCompleteDelegate != null)
 			{
-				m_OperationCompleteDelegate(A_1);
-				return;
+				m_OperationCompleteDelegate(bResult);
 			}
 		}
  
@@ -63,7 +59,6 @@ namespace Vellarel.ADXConference
 			if(m_AsyncCompleteDelegate != null)
 			{
 				m_AsyncCompleteDelegate();
-				return;
 			}
 		}
 		internal _IADXConferenceEvents_SinkHelper(){

@@ -21,7 +21,7 @@ namespace Vellarel.ADXConference {
     /// COMException. Method order and DispIds must match the component's type library.
     /// </summary>
     [ComImport]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("F1B72CF3-489A-11D4-8C3E-00A0C9A868E7")]
     [ComSourceInterfaces("Vellarel.ADXConference._IADXConferenceEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
