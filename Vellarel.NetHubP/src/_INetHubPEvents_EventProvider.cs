@@ -21,37 +21,14 @@ namespace Vellarel.NetHubP
         /// </summary>
         private void Init()
         {
-            // Local variables 
-            System.Runtime.InteropServices.UCOMIConnectionPoint aUCOMIConnectionPoint;
-            
-            // Find connection point
-            System.Guid TempGUID = new System.Guid(new byte[] {
-                        180,
-                        106,
-                        66,
-                        33,
-                        222,
-                        160,
-                        210,
-                        17,
-                        141,
-                        32,
-                        0,
-                        160,
-                        201,
-                        167,
-                        241,
-                        166});
-            // The byte array is the interface ID of the event interface whose connection point
-            // this provider uses.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out aUCOMIConnectionPoint);
-            this.m_ConnectionPoint = aUCOMIConnectionPoint;
+            // Find the connection point by the interface ID of the event interface.
+            System.Guid TempGUID = typeof(_INetHubPEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref TempGUID, out this.m_ConnectionPoint);
             // A fresh list is created here because the last removal sets the list to null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
         
-        public void add_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler A_1)
+        public void add_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler handler)
         {
             // All adds and removes lock the provider, so the connection point and list change
             // together.
@@ -62,19 +39,15 @@ namespace Vellarel.NetHubP
                     this.Init();
                 }
                 _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
-                int dwCookie;
                 // Every handler gets its own sink and cookie. If Advise throws, nothing is added
-                // to the list.
-                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
-                // The cookie is kept so this exact sink can be unadvised later.
-                aEventSinkHelper.m_dwCookie = dwCookie;
-                aEventSinkHelper.m_ConnectionLostDelegate = A_1;
+                // to the list. The cookie is kept so this exact sink can be unadvised later.
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
+                aEventSinkHelper.m_ConnectionLostDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
-            return;
         }
         
-        public void remove_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler A_1)
+        public void remove_ConnectionLost(_INetHubPEvents_ConnectionLostEventHandler handler)
         {
             lock (this)
             {
@@ -82,21 +55,21 @@ namespace Vellarel.NetHubP
                 // of any event. With no list, before the first add or after the last removal, it
                 // is 0 and nothing is done.
                 int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
-                int iCookie = 0;
+                int iIndex = 0;
                 if ((0 < iEventCounter))
                 {
                     do
                     {
-                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iIndex]));
                         // Sinks for other events have a null field here and are skipped. Only the
                         // first sink with an equal delegate is removed, so a handler added twice
                         // needs two removes. An unknown handler changes nothing.
                         if (((aEventSinkHelper.m_ConnectionLostDelegate != null) 
-                                    && (aEventSinkHelper.m_ConnectionLostDelegate.Equals(A_1) == true)))
+                                    && (aEventSinkHelper.m_ConnectionLostDelegate.Equals(handler))))
                         {
                             // Removing inside the loop is fine because every path after a match
                             // breaks at once.
-                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(iIndex);
                             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             // Other sinks still rely on the connection point, so it stays open.
                             if ((1 < iEventCounter))
@@ -110,15 +83,14 @@ namespace Vellarel.NetHubP
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        iCookie = (iCookie + 1);
+                        iIndex = (iIndex + 1);
                     }
-                    while ((iCookie < iEventCounter));
+                    while ((iIndex < iEventCounter));
                 }
             }
-            return;
         }
         
-        public void add_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler A_1)
+        public void add_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler handler)
         {
             lock (this)
             {
@@ -127,30 +99,27 @@ namespace Vellarel.NetHubP
                     this.Init();
                 }
                 _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
-                int dwCookie;
-                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
-                aEventSinkHelper.m_dwCookie = dwCookie;
-                aEventSinkHelper.m_SemaphoreAcquiredDelegate = A_1;
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
+                aEventSinkHelper.m_SemaphoreAcquiredDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
-            return;
         }
         
-        public void remove_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler A_1)
+        public void remove_SemaphoreAcquired(_INetHubPEvents_SemaphoreAcquiredEventHandler handler)
         {
             lock (this)
             {
                 int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
-                int iCookie = 0;
+                int iIndex = 0;
                 if ((0 < iEventCounter))
                 {
                     do
                     {
-                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iIndex]));
                         if (((aEventSinkHelper.m_SemaphoreAcquiredDelegate != null) 
-                                    && (aEventSinkHelper.m_SemaphoreAcquiredDelegate.Equals(A_1) == true)))
+                                    && (aEventSinkHelper.m_SemaphoreAcquiredDelegate.Equals(handler))))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(iIndex);
                             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if ((1 < iEventCounter))
                             {
@@ -161,15 +130,14 @@ namespace Vellarel.NetHubP
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        iCookie = (iCookie + 1);
+                        iIndex = (iIndex + 1);
                     }
-                    while ((iCookie < iEventCounter));
+                    while ((iIndex < iEventCounter));
                 }
             }
-            return;
         }
         
-        public void add_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler A_1)
+        public void add_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler handler)
         {
             lock (this)
             {
@@ -178,30 +146,27 @@ namespace Vellarel.NetHubP
                     this.Init();
                 }
                 _INetHubPEvents_SinkHelper aEventSinkHelper = new _INetHubPEvents_SinkHelper();
-                int dwCookie;
-                this.m_ConnectionPoint.Advise(aEventSinkHelper, out dwCookie);
-                aEventSinkHelper.m_dwCookie = dwCookie;
-                aEventSinkHelper.m_MessageReceivedDelegate = A_1;
+                this.m_ConnectionPoint.Advise(aEventSinkHelper, out aEventSinkHelper.m_dwCookie);
+                aEventSinkHelper.m_MessageReceivedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(aEventSinkHelper);
             }
-            return;
         }
         
-        public void remove_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler A_1)
+        public void remove_MessageReceived(_INetHubPEvents_MessageReceivedEventHandler handler)
         {
             lock (this)
             {
                 int iEventCounter = (this.m_aEventSinkHelpers?.Count ?? 0);
-                int iCookie = 0;
+                int iIndex = 0;
                 if ((0 < iEventCounter))
                 {
                     do
                     {
-                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iCookie]));
+                        _INetHubPEvents_SinkHelper aEventSinkHelper = ((_INetHubPEvents_SinkHelper)(this.m_aEventSinkHelpers[iIndex]));
                         if (((aEventSinkHelper.m_MessageReceivedDelegate != null) 
-                                    && (aEventSinkHelper.m_MessageReceivedDelegate.Equals(A_1) == true)))
+                                    && (aEventSinkHelper.m_MessageReceivedDelegate.Equals(handler))))
                         {
-                            this.m_aEventSinkHelpers.RemoveAt(iCookie);
+                            this.m_aEventSinkHelpers.RemoveAt(iIndex);
                             this.m_ConnectionPoint.Unadvise(aEventSinkHelper.m_dwCookie);
                             if ((1 < iEventCounter))
                             {
@@ -212,12 +177,11 @@ namespace Vellarel.NetHubP
                             this.m_aEventSinkHelpers = null;
                             break;
                         }
-                        iCookie = (iCookie + 1);
+                        iIndex = (iIndex + 1);
                     }
-                    while ((iCookie < iEventCounter));
+                    while ((iIndex < iEventCounter));
                 }
             }
-            return;
         }
         
         // The add_ and remove_ methods above are the accessors of the interface's events.
@@ -243,10 +207,9 @@ namespace Vellarel.NetHubP
         /// Only stores the source. The cast throws if the object is not a connection point
         /// container. Nothing connects until a handler is added.
         /// </summary>
-        public _INetHubPEvents_EventProvider(object A_1)
+        public _INetHubPEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(A_1));
-            return;
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(connectionPointContainer));
         }
         
         /// <summary>

@@ -111,11 +111,11 @@ namespace Vellarel.NetHubP {
     /// <summary>
     /// Outgoing event interface of the component. It is dispatch-only, so the component raises
     /// events through IDispatch::Invoke by dispatch ID. The GUID and the IDs 1 to 3 must match the
-    /// type library, or events never reach the sink. TypeLibType 4096 is FDispatchable.
+    /// type library, or events never reach the sink.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("21426AB4-A0DE-11D2-8D20-00A0C9A7F1A6")]
     public interface _INetHubPEvents {
         
@@ -238,34 +238,34 @@ namespace Vellarel.NetHubP {
         /// <summary>
         /// Called when the SemaphoreAcquired event is received
         /// </summary>
-        public void SemaphoreAcquired(string A_1) {
+        public void SemaphoreAcquired(string SemName) {
             // If no handler is set, the semaphore name is discarded. The acquisition itself is not
             // undone here.
             if ((this.m_SemaphoreAcquiredDelegate != null)) {
-                this.m_SemaphoreAcquiredDelegate(A_1);
+                this.m_SemaphoreAcquiredDelegate(SemName);
             }
         }
         
         /// <summary>
         /// Called when the MessageReceived event is received
         /// </summary>
-        public void MessageReceived(string A_1, string A_2) {
-            // A_1 is the message text and A_2 the sender, in the order the event interface
-            // declares them.
+        public void MessageReceived(string MsgString, string MsgSender) {
+            // MsgString is the message text and MsgSender the sender, in the order the event
+            // interface declares them.
             if ((this.m_MessageReceivedDelegate != null)) {
-                this.m_MessageReceivedDelegate(A_1, A_2);
+                this.m_MessageReceivedDelegate(MsgString, MsgSender);
             }
         }
     }
     
     /// <summary>
-    /// Main dual interface of the component. TypeLibType 4160 is FDual plus FDispatchable, so calls
+    /// Main dual interface of the component. TypeLibType is FDual plus FDispatchable, so calls
     /// may bind by vtable. The member order here must therefore match the type library's vtable
     /// layout, and the dispatch IDs must match as well.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("21426AB1-A0DE-11D2-8D20-00A0C9A7F1A6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface INetHubP {
         
         /// <summary>
@@ -464,14 +464,14 @@ namespace Vellarel.NetHubP {
     }
     
     /// <summary>
-    /// Creatable coclass (TypeLibType 2 is FCanCreate). The ComSourceInterfaces string is a list
+    /// Creatable coclass (TypeLibType FCanCreate). The ComSourceInterfaces string is a list
     /// terminated by a double null character. It names the event interface that the runtime
     /// connects _INetHubPEvents_Event to.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("21426AB3-A0DE-11D2-8D20-00A0C9A7F1A6")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Vellarel.NetHubP._INetHubPEvents\0\0")]
     public class NetHubPClass : INetHubP, NetHubP, _INetHubPEvents_Event {
         /// <summary>
