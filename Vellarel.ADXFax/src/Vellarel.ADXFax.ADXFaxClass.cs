@@ -9,9 +9,9 @@ namespace Vellarel.ADXFax {
     /// them.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("FF50D9DD-4171-11D4-8C31-00A0C9A868E7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("Vellarel.ADXFax._IADXFaxEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class ADXFaxClass : IADXFax, ADXFax, _IADXFaxEvents_Event {
         

@@ -8,7 +8,7 @@ namespace Vellarel.ADXFax {
   /// </summary>
   [GuidAttribute("FF50D9DB-4171-11D4-8C31-00A0C9A868E7")]
   [ComImportAttribute()]
-  [TypeLibTypeAttribute(((short)(4160)))]
+  [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   public interface IADXFax {
     
     /// <summary>

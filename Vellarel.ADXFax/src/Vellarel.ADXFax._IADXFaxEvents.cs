@@ -30,8 +30,8 @@ namespace Vellarel.ADXFax {
     /// component's source interface, or connection-point advising fails and no events arrive.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("FF50D9DE-4171-11D4-8C31-00A0C9A868E7")]
     public interface _IADXFaxEvents {
         

@@ -6,7 +6,7 @@ namespace Vellarel.ADXFax {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class _IADXFaxEvents_SinkHelper : _IADXFaxEvents {
         /// <summary>
-        /// Set to 0 by the constructor and not read by any shown code here.
+        /// Cookie of this sink's connection, stored by the event provider, which unadvises with it.
         /// </summary>
         public int m_dwCookie;
 
@@ -21,34 +21,34 @@ namespace Vellarel.ADXFax {
         public _IADXFaxEvents_AsyncCompleteEventHandler m_AsyncCompleteDelegate;
 
         public void TechEvent(
-                    int A_1, 
-                    int A_2, 
-                    int A_3, 
-                    int A_4) {
+                    int iParam1, 
+                    int iParam2, 
+                    int iParam3, 
+                    int iParam4) {
             // A callback arriving before the delegate is assigned, or after it is cleared, is
             // dropped, not raised as an error.
             if ((this.m_TechEventDelegate != null)) {
-                this.m_TechEventDelegate(A_1, A_2, A_3, A_4);
+                this.m_TechEventDelegate(iParam1, iParam2, iParam3, iParam4);
             }
         }
 
         public void StateChange(
-                    int A_1, 
-                    int A_2) {
+                    int iOldState, 
+                    int iNewState) {
             if ((this.m_StateChangeDelegate != null)) {
-                this.m_StateChangeDelegate(A_1, A_2);
+                this.m_StateChangeDelegate(iOldState, iNewState);
             }
         }
 
-        public void OperationComplete(bool A_1) {
+        public void OperationComplete(bool bResult) {
             if ((this.m_OperationCompleteDelegate != null)) {
-                this.m_OperationCompleteDelegate(A_1);
+                this.m_OperationCompleteDelegate(bResult);
             }
         }
 
-        public void Notify(int A_1) {
+        public void Notify(int iNotifyType) {
             if ((this.m_NotifyDelegate != null)) {
-                this.m_NotifyDelegate(A_1);
+                this.m_NotifyDelegate(iNotifyType);
             }
         }
 
