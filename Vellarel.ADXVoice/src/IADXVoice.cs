@@ -7,13 +7,12 @@ namespace Vellarel.ADXVoice {
     /// vtable calls use the slot order of the declarations below, not the dispatch IDs.
     /// Declarations must stay in exactly this order, and new members may only be appended after the
     /// last one. Inserting, removing or reordering a member shifts every later slot, so early-bound
-    /// calls would reach the wrong native method. The flag value combines TypeLibTypeFlags.FDual
-    /// (0x40) and FDispatchable (0x1000): 0x1000 + 0x40 = 0x1040, so late-bound callers that go
-    /// through IDispatch also work. The GUID is the interface identity used by QueryInterface, and
+    /// calls would reach the wrong native method. The flags combine TypeLibTypeFlags.FDual and
+    /// FDispatchable, so late-bound callers that go through IDispatch also work. The GUID is the interface identity used by QueryInterface, and
     /// it must match the registered type library exactly.
     /// </summary>
     [
-        System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)0x1040),
+        System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable),
         System.Runtime.InteropServices.ComImport,
         Guid("FFFD46E1-B6E5-11D2-A3E7-00A0C9A868E7")
     ]

@@ -6,7 +6,7 @@ namespace Vellarel.ADXVoice {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(global::Vellarel.ADXVoice._IADXVoiceEvents))]
     [global::System.Runtime.InteropServices.GuidAttribute("FFFD46E3-B6E5-11D2-A3E7-00A0C9A868E7")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class ADXVoiceClass : global::Vellarel.ADXVoice.IADXVoice, global::Vellarel.ADXVoice.ADXVoice, global::Vellarel.ADXVoice._IADXVoiceEvents_Event {
         #region Methods
         /// <summary>

@@ -25,17 +25,15 @@ namespace Vellarel.ADXVoice
         /// </summary>
         void Init()
         {
-            UCOMIConnectionPoint pCP = null;
             // Interface id of the outgoing event interface whose connection point is requested.
             // The connection point found by it decides which interface Advise expects the sink
             // helper to expose.
-            System.Guid eventsIid = new System.Guid(new byte[] { 228, 70, 253, 255, 229, 182, 210, 17, 163, 231, 0, 160, 201, 168, 104, 231 });
+            System.Guid eventsIid = typeof(_IADXVoiceEvents).GUID;
             // Failure comes back from COM interop as an exception, for instance when the container
             // has no connection point for this interface id.
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref eventsIid,
-                out pCP);
-            m_ConnectionPoint = (UCOMIConnectionPoint)pCP;
+                out m_ConnectionPoint);
             // A fresh list each time the connection point is acquired again, so helpers from an
             // earlier add/remove cycle are never reused.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -59,17 +57,15 @@ namespace Vellarel.ADXVoice
                     // A separate helper for every add, even when the same delegate is added twice.
                     // Each helper gets its own cookie, so each add is undone by exactly one
                     // remove.
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
                     // The helper is added to the list only after Advise returns, so when Advise
-                    // throws, no entry without a cookie is left behind.
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    // The cookie is the only handle Unadvise accepts for this connection.
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_TrunkTechEventDelegate = value;
+                    // throws, no entry without a cookie is left behind. The cookie is the only
+                    // handle Unadvise accepts for this connection.
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_TrunkTechEventDelegate = value;
                     // The remove accessor finds the cookie through this entry. Without it the sink
                     // could never be unadvised.
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -82,18 +78,18 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
                         // Helpers added for other events hold null in this field, so the null
                         // check skips them. Delegate Equals compares target, method and invocation
                         // list, so a newly built delegate for the same method and target matches.
                         // If the same handler was added twice, one call removes only the first
                         // match. A handler that was never added leaves everything unchanged.
-                        if (_IADXVoiceEvents_SinkHelper.m_TrunkTechEventDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkTechEventDelegate.Equals(value))
+                        if (sinkHelper.m_TrunkTechEventDelegate != null && sinkHelper.m_TrunkTechEventDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
                             // Stops the component from calling into this helper with the cookie
                             // saved when it was advised.
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // 1 is the count before removal. It means this was the last handler of
                             // any event, not just the last TrunkTechEvent handler. For example,
                             // with one TrunkTechEvent and one IncomingCall handler, removing the
@@ -113,7 +109,7 @@ namespace Vellarel.ADXVoice
                             // because RemoveAt has shifted the remaining entries and size no
                             // longer matches the count.
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_TrunkTechEventDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkTechEventDelegate.Equals(value))
+                        } // if (sinkHelper.m_TrunkTechEventDelegate != null && sinkHelper.m_TrunkTechEventDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -129,12 +125,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_TrunkStateChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_TrunkStateChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -144,11 +138,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_TrunkStateChangeDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkStateChangeDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_TrunkStateChangeDelegate != null && sinkHelper.m_TrunkStateChangeDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -157,7 +151,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_TrunkStateChangeDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkStateChangeDelegate.Equals(value))
+                        } // if (sinkHelper.m_TrunkStateChangeDelegate != null && sinkHelper.m_TrunkStateChangeDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -173,12 +167,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_TrunkOperationCompleteDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_TrunkOperationCompleteDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -188,11 +180,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_TrunkOperationCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkOperationCompleteDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_TrunkOperationCompleteDelegate != null && sinkHelper.m_TrunkOperationCompleteDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -201,7 +193,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_TrunkOperationCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkOperationCompleteDelegate.Equals(value))
+                        } // if (sinkHelper.m_TrunkOperationCompleteDelegate != null && sinkHelper.m_TrunkOperationCompleteDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -216,12 +208,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_TrunkNotifyDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_TrunkNotifyDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -231,11 +221,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_TrunkNotifyDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkNotifyDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_TrunkNotifyDelegate != null && sinkHelper.m_TrunkNotifyDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -244,7 +234,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_TrunkNotifyDelegate != null && _IADXVoiceEvents_SinkHelper.m_TrunkNotifyDelegate.Equals(value))
+                        } // if (sinkHelper.m_TrunkNotifyDelegate != null && sinkHelper.m_TrunkNotifyDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -259,12 +249,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_MediaTechEventDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_MediaTechEventDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -274,11 +262,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_MediaTechEventDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaTechEventDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MediaTechEventDelegate != null && sinkHelper.m_MediaTechEventDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -287,7 +275,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_MediaTechEventDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaTechEventDelegate.Equals(value))
+                        } // if (sinkHelper.m_MediaTechEventDelegate != null && sinkHelper.m_MediaTechEventDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -302,12 +290,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_MediaStateChangeDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_MediaStateChangeDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -317,11 +303,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_MediaStateChangeDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaStateChangeDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MediaStateChangeDelegate != null && sinkHelper.m_MediaStateChangeDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -330,7 +316,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_MediaStateChangeDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaStateChangeDelegate.Equals(value))
+                        } // if (sinkHelper.m_MediaStateChangeDelegate != null && sinkHelper.m_MediaStateChangeDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -346,12 +332,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_MediaOperationCompleteDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_MediaOperationCompleteDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -361,11 +345,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_MediaOperationCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaOperationCompleteDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MediaOperationCompleteDelegate != null && sinkHelper.m_MediaOperationCompleteDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -374,7 +358,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_MediaOperationCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaOperationCompleteDelegate.Equals(value))
+                        } // if (sinkHelper.m_MediaOperationCompleteDelegate != null && sinkHelper.m_MediaOperationCompleteDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -389,12 +373,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_MediaNotifyDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_MediaNotifyDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -404,11 +386,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_MediaNotifyDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaNotifyDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_MediaNotifyDelegate != null && sinkHelper.m_MediaNotifyDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -417,7 +399,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_MediaNotifyDelegate != null && _IADXVoiceEvents_SinkHelper.m_MediaNotifyDelegate.Equals(value))
+                        } // if (sinkHelper.m_MediaNotifyDelegate != null && sinkHelper.m_MediaNotifyDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -432,12 +414,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_DigitDetectedDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_DigitDetectedDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -447,11 +427,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_DigitDetectedDelegate != null && _IADXVoiceEvents_SinkHelper.m_DigitDetectedDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_DigitDetectedDelegate != null && sinkHelper.m_DigitDetectedDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -460,7 +440,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_DigitDetectedDelegate != null && _IADXVoiceEvents_SinkHelper.m_DigitDetectedDelegate.Equals(value))
+                        } // if (sinkHelper.m_DigitDetectedDelegate != null && sinkHelper.m_DigitDetectedDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -475,12 +455,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_CallerHangUpDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_CallerHangUpDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -490,11 +468,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_CallerHangUpDelegate != null && _IADXVoiceEvents_SinkHelper.m_CallerHangUpDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_CallerHangUpDelegate != null && sinkHelper.m_CallerHangUpDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -503,7 +481,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_CallerHangUpDelegate != null && _IADXVoiceEvents_SinkHelper.m_CallerHangUpDelegate.Equals(value))
+                        } // if (sinkHelper.m_CallerHangUpDelegate != null && sinkHelper.m_CallerHangUpDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -518,12 +496,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_AsyncCompleteDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_AsyncCompleteDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -533,11 +509,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_AsyncCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_AsyncCompleteDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_AsyncCompleteDelegate != null && sinkHelper.m_AsyncCompleteDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -546,7 +522,7 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_AsyncCompleteDelegate != null && _IADXVoiceEvents_SinkHelper.m_AsyncCompleteDelegate.Equals(value))
+                        } // if (sinkHelper.m_AsyncCompleteDelegate != null && sinkHelper.m_AsyncCompleteDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
@@ -561,12 +537,10 @@ namespace Vellarel.ADXVoice
                 lock (this)
                 {
                     if (null == m_ConnectionPoint) Init();
-                    _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = new _IADXVoiceEvents_SinkHelper();
-                    int dwCookie = 0;
-                    m_ConnectionPoint.Advise(_IADXVoiceEvents_SinkHelper, out dwCookie);
-                    _IADXVoiceEvents_SinkHelper.m_dwCookie = dwCookie;
-                    _IADXVoiceEvents_SinkHelper.m_IncomingCallDelegate = value;
-                    m_aEventSinkHelpers.Add(_IADXVoiceEvents_SinkHelper);
+                    _IADXVoiceEvents_SinkHelper sinkHelper = new _IADXVoiceEvents_SinkHelper();
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
+                    sinkHelper.m_IncomingCallDelegate = value;
+                    m_aEventSinkHelpers.Add(sinkHelper);
                 }
             }
             remove
@@ -576,11 +550,11 @@ namespace Vellarel.ADXVoice
                     int size = m_aEventSinkHelpers?.Count ?? 0;
                     for (int i = 0; i < size; i++)
                     {
-                        _IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
-                        if (_IADXVoiceEvents_SinkHelper.m_IncomingCallDelegate != null && _IADXVoiceEvents_SinkHelper.m_IncomingCallDelegate.Equals(value))
+                        _IADXVoiceEvents_SinkHelper sinkHelper = (_IADXVoiceEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        if (sinkHelper.m_IncomingCallDelegate != null && sinkHelper.m_IncomingCallDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             if (1 == size)
                             {
                                 // The last event handler has been unadvised...release resources.
@@ -589,19 +563,19 @@ namespace Vellarel.ADXVoice
                                 m_aEventSinkHelpers = null;
                             }
                             break;
-                        } // if (_IADXVoiceEvents_SinkHelper.m_IncomingCallDelegate != null && _IADXVoiceEvents_SinkHelper.m_IncomingCallDelegate.Equals(value))
+                        } // if (sinkHelper.m_IncomingCallDelegate != null && sinkHelper.m_IncomingCallDelegate.Equals(value))
                     } // for (int i = 0; i < size; i++)
                 }
             }
         }
         /// <summary>
-        /// A_1 must implement UCOMIConnectionPointContainer, or the cast throws
-        /// InvalidCastException. Nothing is looked up or advised here. That waits for the first
-        /// handler to be added.
+        /// connectionPointContainer must implement UCOMIConnectionPointContainer, or the cast
+        /// throws InvalidCastException. Nothing is looked up or advised here. That waits for the
+        /// first handler to be added.
         /// </summary>
-        public _IADXVoiceEvents_EventProvider(object A_1)
+        public _IADXVoiceEvents_EventProvider(object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
         }
         /// <summary>
         /// Unadvises every sink helper still advised and releases the connection point, leaving the
@@ -612,8 +586,8 @@ namespace Vellarel.ADXVoice
             lock (this)
             {
                 if (null == m_ConnectionPoint) return;
-                foreach (_IADXVoiceEvents_SinkHelper _IADXVoiceEvents_SinkHelper in m_aEventSinkHelpers)
-                    m_ConnectionPoint.Unadvise(_IADXVoiceEvents_SinkHelper.m_dwCookie);
+                foreach (_IADXVoiceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                 Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;

@@ -36,83 +36,83 @@ namespace Vellarel.ADXVoice
         /// Each callback checks its own delegate field, so an event with no registered handler is
         /// dropped without notice and returns normally to the component.
         /// </summary>
-        public void TrunkTechEvent(int A_1, int A_2, int A_3, int A_4)
+        public void TrunkTechEvent(int iParam1, int iParam2, int iParam3, int iParam4)
         {
             // Without this check, invoking a null delegate would throw NullReferenceException, and
             // the component would see the call fail.
             if ((this.m_TrunkTechEventDelegate != null))
             {
-                this.m_TrunkTechEventDelegate(A_1, A_2, A_3, A_4);
+                this.m_TrunkTechEventDelegate(iParam1, iParam2, iParam3, iParam4);
             }
         }
         
-        public void TrunkStateChange(int A_1, int A_2)
+        public void TrunkStateChange(int iOldState, int iNewState)
         {
             if ((this.m_TrunkStateChangeDelegate != null))
             {
-                this.m_TrunkStateChangeDelegate(A_1, A_2);
+                this.m_TrunkStateChangeDelegate(iOldState, iNewState);
             }
         }
         
         /// <summary>
         /// The bool is passed through unchanged; its meaning is defined by the component, not here.
         /// </summary>
-        public void TrunkOperationComplete(bool A_1)
+        public void TrunkOperationComplete(bool bResult)
         {
             if ((this.m_TrunkOperationCompleteDelegate != null))
             {
-                this.m_TrunkOperationCompleteDelegate(A_1);
+                this.m_TrunkOperationCompleteDelegate(bResult);
             }
         }
         
-        public void TrunkNotify(int A_1)
+        public void TrunkNotify(int iNotifyType)
         {
             if ((this.m_TrunkNotifyDelegate != null))
             {
-                this.m_TrunkNotifyDelegate(A_1);
+                this.m_TrunkNotifyDelegate(iNotifyType);
             }
         }
         
-        public void MediaTechEvent(int A_1, int A_2, int A_3, int A_4)
+        public void MediaTechEvent(int iParam1, int iParam2, int iParam3, int iParam4)
         {
             if ((this.m_MediaTechEventDelegate != null))
             {
-                this.m_MediaTechEventDelegate(A_1, A_2, A_3, A_4);
+                this.m_MediaTechEventDelegate(iParam1, iParam2, iParam3, iParam4);
             }
         }
         
-        public void MediaStateChange(int A_1, int A_2)
+        public void MediaStateChange(int iOldState, int iNewState)
         {
             if ((this.m_MediaStateChangeDelegate != null))
             {
-                this.m_MediaStateChangeDelegate(A_1, A_2);
+                this.m_MediaStateChangeDelegate(iOldState, iNewState);
             }
         }
         
-        public void MediaOperationComplete(bool A_1)
+        public void MediaOperationComplete(bool bResult)
         {
             if ((this.m_MediaOperationCompleteDelegate != null))
             {
-                this.m_MediaOperationCompleteDelegate(A_1);
+                this.m_MediaOperationCompleteDelegate(bResult);
             }
         }
         
-        public void MediaNotify(int A_1)
+        public void MediaNotify(int iNotifyType)
         {
             if ((this.m_MediaNotifyDelegate != null))
             {
-                this.m_MediaNotifyDelegate(A_1);
+                this.m_MediaNotifyDelegate(iNotifyType);
             }
         }
         
         /// <summary>
         /// The digit string is forwarded as received, including null or empty values.
         /// </summary>
-        public void DigitDetected(string A_1)
+        public void DigitDetected(string Digit)
         {
             if ((this.m_DigitDetectedDelegate != null))
             {
-                this.m_DigitDetectedDelegate(A_1);
+                this.m_DigitDetectedDelegate(Digit);
             }
         }
         
