@@ -8,7 +8,7 @@ namespace Vellarel.ADXICR {
     /// Declaration order and DispIds must stay aligned with ADXICRClass, which implements this
     /// interface.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("B242CA69-4FC8-4482-A175-E410673B28DD")]
     [ComImport()]
     public interface IADXICR {

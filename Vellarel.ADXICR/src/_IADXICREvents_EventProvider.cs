@@ -18,9 +18,9 @@ namespace Vellarel.ADXICR
         /// <summary>
         /// Nothing is looked up or advised here; that waits for the first handler.
         /// </summary>
-        public _IADXICREvents_EventProvider(object A_1)
+        public _IADXICREvents_EventProvider(object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
         }
 
         /// <summary>
@@ -28,10 +28,8 @@ namespace Vellarel.ADXICR
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint pCP = null;
-            System.Guid eventsIid = new System.Guid(new byte[] { 104, 190, 57, 132, 23, 90, 9, 64, 158, 167, 76, 56, 220, 232, 77, 113 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out pCP);
-            m_ConnectionPoint = pCP;
+            System.Guid eventsIid = typeof(_IADXICREvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -43,9 +41,7 @@ namespace Vellarel.ADXICR
             lock (this)
             {
                 if (null == m_ConnectionPoint) Init();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         }

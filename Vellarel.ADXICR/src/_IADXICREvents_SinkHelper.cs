@@ -25,24 +25,21 @@ namespace Vellarel.ADXICR {
         /// Parameters arrive in the order board number, ring number, status, matching the event
         /// interface.
         /// </summary>
-        public void RingStatus(int A_1, int A_2, bool A_3) {
+        public void RingStatus(int iBoardNumber, int iRingNumber, bool bStatus) {
             if (m_RingStatusDelegate != null) {
-                m_RingStatusDelegate(A_1, A_2, A_3);
-                return;
+                m_RingStatusDelegate(iBoardNumber, iRingNumber, bStatus);
             }
         }
         
-        public void StateChange(int A_1, int A_2, int A_3) {
+        public void StateChange(int iBoardNumber, int iOldState, int iNewState) {
             if (m_StateChangeDelegate != null) {
-                m_StateChangeDelegate(A_1, A_2, A_3);
-                return;
+                m_StateChangeDelegate(iBoardNumber, iOldState, iNewState);
             }
         }
         
-        public void OperationComplete(int A_1, bool A_2) {
+        public void OperationComplete(int iBoardNumber, bool bResult) {
             if (m_OperationCompleteDelegate != null) {
-                m_OperationCompleteDelegate(A_1, A_2);
-                return;
+                m_OperationCompleteDelegate(iBoardNumber, bResult);
             }
         }
         
