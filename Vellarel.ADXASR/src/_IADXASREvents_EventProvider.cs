@@ -18,9 +18,9 @@ namespace Vellarel.ADXASR
         /// <summary>
         /// Nothing is looked up or advised here; that waits for the first handler.
         /// </summary>
-        public _IADXASREvents_EventProvider(object A_1)
+        public _IADXASREvents_EventProvider(object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
         }
 
         /// <summary>
@@ -28,10 +28,8 @@ namespace Vellarel.ADXASR
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint pCP = null;
-            System.Guid eventsIid = new System.Guid(new byte[] { 242, 166, 228, 212, 27, 171, 63, 71, 139, 233, 146, 138, 203, 197, 96, 207 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out pCP);
-            m_ConnectionPoint = pCP;
+            System.Guid eventsIid = typeof(_IADXASREvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -43,9 +41,7 @@ namespace Vellarel.ADXASR
             lock (this)
             {
                 if (null == m_ConnectionPoint) Init();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         }

@@ -35,41 +35,41 @@ public sealed class _IADXASREvents_SinkHelper : _IADXASREvents {
     /// </summary>
     public int m_dwCookie;
 
-    public void TechEvent(int A_1, int A_2, int A_3, int A_4)
+    public void TechEvent(int iParam1, int iParam2, int iParam3, int iParam4)
     {
         // Copying the field to a local first means a handler detached between the null check and
         // the call cannot cause a null invocation.
         _IADXASREvents_TechEventEventHandler techEventDelegate = this.m_TechEventDelegate;
         if (techEventDelegate != null)
         {
-            techEventDelegate(A_1, A_2, A_3, A_4);
+            techEventDelegate(iParam1, iParam2, iParam3, iParam4);
         }
     }
 
-    public void StateChange(int A_1, int A_2)
+    public void StateChange(int iOldState, int iNewState)
     {
         _IADXASREvents_StateChangeEventHandler stateChangeDelegate = this.m_StateChangeDelegate;
         if (stateChangeDelegate != null)
         {
-            stateChangeDelegate(A_1, A_2);
+            stateChangeDelegate(iOldState, iNewState);
         }
     }
 
-    public void OperationComplete(bool A_1)
+    public void OperationComplete(bool bResult)
     {
         _IADXASREvents_OperationCompleteEventHandler operationCompleteDelegate = this.m_OperationCompleteDelegate;
         if (operationCompleteDelegate != null)
         {
-            operationCompleteDelegate(A_1);
+            operationCompleteDelegate(bResult);
         }
     }
 
-    public void Notify(int A_1)
+    public void Notify(int iNotifyType)
     {
         _IADXASREvents_NotifyEventHandler notifyDelegate = this.m_NotifyDelegate;
         if (notifyDelegate != null)
         {
-            notifyDelegate(A_1);
+            notifyDelegate(iNotifyType);
         }
     }
 

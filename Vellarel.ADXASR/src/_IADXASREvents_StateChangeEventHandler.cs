@@ -1,5 +1,3 @@
-using System.ComponentModel.Design;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Vellarel.ADXASR
