@@ -5,11 +5,11 @@ using System.Runtime.InteropServices;
 namespace Vellarel.ADXTTS
 {
     /// <summary>
-    /// The interface is dual and dispatchable (4160 is 0x40 | 0x1000). Because it is dual,
-    /// early-bound calls go through the vtable in the order the members are declared here. Do not
-    /// reorder, insert or remove members, because calls would land on the wrong native method.
+    /// The interface is dual and dispatchable. Because it is dual, early-bound calls go through the
+    /// vtable in the order the members are declared here. Do not reorder, insert or remove members,
+    /// because calls would land on the wrong native method.
     /// </summary>
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("57BDA6AD-2E85-4460-B3FF-1B263D205351")]
     [ComImport]
     public interface IADXTTS
@@ -234,11 +234,11 @@ namespace Vellarel.ADXTTS
     }
 
     /// <summary>
-    /// InterfaceType(2) makes this a pure dispatch interface, so events are matched by DispId
+    /// InterfaceIsIDispatch makes this a pure dispatch interface, so events are matched by DispId
     /// rather than by declaration order. The DispIds must stay aligned with the component's event
     /// source.
     /// </summary>
-    [TypeLibType(4096), ComImport, InterfaceType(2), Guid("061C2781-829E-489A-AAF0-3C3F41F3C770")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("061C2781-829E-489A-AAF0-3C3F41F3C770")]
     public interface _IADXTTSEvents
     {
         /// <summary>

@@ -18,9 +18,9 @@ namespace Vellarel.ADXTTS
         /// <summary>
         /// Nothing is looked up or advised here; that waits for the first handler.
         /// </summary>
-        public _IADXTTSEvents_EventProvider(object A_1)
+        public _IADXTTSEvents_EventProvider(object connectionPointContainer)
         {
-            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)A_1;
+            m_ConnectionPointContainer = (UCOMIConnectionPointContainer)connectionPointContainer;
         }
 
         /// <summary>
@@ -28,10 +28,8 @@ namespace Vellarel.ADXTTS
         /// </summary>
         private void Init()
         {
-            UCOMIConnectionPoint pCP = null;
-            System.Guid eventsIid = new System.Guid(new byte[] { 129, 39, 28, 6, 158, 130, 154, 72, 170, 240, 60, 63, 65, 243, 199, 112 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out pCP);
-            m_ConnectionPoint = pCP;
+            System.Guid eventsIid = typeof(_IADXTTSEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsIid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -43,9 +41,7 @@ namespace Vellarel.ADXTTS
             lock (this)
             {
                 if (null == m_ConnectionPoint) Init();
-                int dwCookie = 0;
-                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
-                sinkHelper.m_dwCookie = dwCookie;
+                m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                 m_aEventSinkHelpers.Add(sinkHelper);
             }
         }

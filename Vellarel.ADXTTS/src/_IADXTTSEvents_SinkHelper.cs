@@ -1,9 +1,6 @@
 namespace Vellarel.ADXTTS
 {
-    using System.Diagnostics.CodeAnalysis;
-    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Runtime.InteropServices.ComTypes;
 
     /// <summary>
     /// Receives the engine's event calls and forwards each to its delegate field.
@@ -24,26 +21,26 @@ namespace Vellarel.ADXTTS
         /// </summary>
         public int m_dwCookie;
 
-        public void TechEvent(int A_1, int A_2, int A_3, int A_4)
+        public void TechEvent(int iParam1, int iParam2, int iParam3, int iParam4)
         {
             // Each handler is read once, so an event with no delegate assigned is dropped instead
             // of throwing.
-            this.m_TechEventDelegate?.Invoke(A_1, A_2, A_3, A_4);
+            this.m_TechEventDelegate?.Invoke(iParam1, iParam2, iParam3, iParam4);
         }
 
-        public void StateChange(int A_1, int A_2)
+        public void StateChange(int iOldState, int iNewState)
         {
-            this.m_StateChangeDelegate?.Invoke(A_1, A_2);
+            this.m_StateChangeDelegate?.Invoke(iOldState, iNewState);
         }
 
-        public void OperationComplete(bool A_1)
+        public void OperationComplete(bool bResult)
         {
-            this.m_OperationCompleteDelegate?.Invoke(A_1);
+            this.m_OperationCompleteDelegate?.Invoke(bResult);
         }
 
-        public void Notify(int A_1)
+        public void Notify(int iNotifyType)
         {
-            this.m_NotifyDelegate?.Invoke(A_1);
+            this.m_NotifyDelegate?.Invoke(iNotifyType);
         }
 
         public void AsyncComplete()
